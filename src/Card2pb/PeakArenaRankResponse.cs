@@ -1,0 +1,26 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PeakArenaRankResponse")]
+  public partial class PeakArenaRankResponse : global::ProtoBuf.IExtensible
+    {
+
+      private int _error = default(int);
+      private global::System.Collections.Generic.List<Card2pb.PlayerContainer> _player = new global::System.Collections.Generic.List<Card2pb.PlayerContainer>();
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int error
+      {
+        get { return _error; }
+        set { _error = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public global::System.Collections.Generic.List<Card2pb.PlayerContainer> player
+      {
+        get { return _player; }
+        set { _player = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

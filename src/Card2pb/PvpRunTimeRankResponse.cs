@@ -1,0 +1,18 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PvpRunTimeRankResponse")]
+  public partial class PvpRunTimeRankResponse : global::ProtoBuf.IExtensible
+    {
+
+      private global::System.Collections.Generic.List<Card2pb.PvpRunTimeRankData> _pvprankdata = new global::System.Collections.Generic.List<Card2pb.PvpRunTimeRankData>();
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, Name=@"pvprankdata", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public global::System.Collections.Generic.List<Card2pb.PvpRunTimeRankData> pvprankdata
+      {
+        get { return _pvprankdata; }
+        set { _pvprankdata = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,34 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RefreshResponse")]
+  public partial class RefreshResponse : global::ProtoBuf.IExtensible
+    {
+
+      private global::System.Collections.Generic.List<Card2pb.RefreshShop> _refreshShop = new global::System.Collections.Generic.List<Card2pb.RefreshShop>();
+      private int _refreshTime = default(int);
+      private bool _status = default(bool);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, Name=@"refreshShop", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public global::System.Collections.Generic.List<Card2pb.RefreshShop> refreshShop
+      {
+        get { return _refreshShop; }
+        set { _refreshShop = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"refreshTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int refreshTime
+      {
+        get { return _refreshTime; }
+        set { _refreshTime = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public bool status
+      {
+        get { return _status; }
+        set { _status = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

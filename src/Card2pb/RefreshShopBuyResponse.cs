@@ -1,0 +1,19 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RefreshShopBuyResponse")]
+  public partial class RefreshShopBuyResponse : global::ProtoBuf.IExtensible
+    {
+
+      private bool _status = default(bool);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(bool))]
+      public bool status
+      {
+        get { return _status; }
+        set { _status = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,44 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SelectAreaResponse")]
+  public partial class SelectAreaResponse : global::ProtoBuf.IExtensible
+    {
+
+      private bool _status = default(bool);
+      private string _session = default(string);
+      private int _uid = default(int);
+      private string _random_nickname = default(string);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public bool status
+      {
+        get { return _status; }
+        set { _status = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"session", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string session
+      {
+        get { return _session; }
+        set { _session = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int uid
+      {
+        get { return _uid; }
+        set { _uid = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"random_nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string random_nickname
+      {
+        get { return _random_nickname; }
+        set { _random_nickname = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
