@@ -1,0 +1,26 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InstituteLevelUpRequest")]
+  public partial class InstituteLevelUpRequest : global::ProtoBuf.IExtensible
+    {
+
+      private int _type = default(int);
+      private int _skillid = default(int);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int type
+      {
+        get { return _type; }
+        set { _type = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"skillid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int skillid
+      {
+        get { return _skillid; }
+        set { _skillid = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,26 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WorldBossCrossRequest")]
+  public partial class WorldBossCrossRequest : global::ProtoBuf.IExtensible
+    {
+
+      private long _player_id = default(long);
+      private int _type = default(int);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public long player_id
+      {
+        get { return _player_id; }
+        set { _player_id = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int type
+      {
+        get { return _type; }
+        set { _type = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
