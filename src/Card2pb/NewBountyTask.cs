@@ -1,0 +1,147 @@
+namespace Card2pb {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NewBountyTask")]
+  public partial class NewBountyTask : global::ProtoBuf.IExtensible
+    {
+
+      private int _id = default(int);
+      private string _name = default(string);
+      private string _describe = default(string);
+      private string _image = default(string);
+      private int _hero_number = default(int);
+      private int _hero_type = default(int);
+      private int _need_hero_number = default(int);
+      private int _star = default(int);
+      private int _time = default(int);
+      private int _reward_id = default(int);
+      private string _name_tw = default(string);
+      private string _describe_tw = default(string);
+      private string _name_th = default(string);
+      private string _describe_th = default(string);
+      private string _name_en = default(string);
+      private string _describe_en = default(string);
+      private global::ProtoBuf.IExtension extensionObject;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int id
+      {
+        get { return _id; }
+        set { _id = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string name
+      {
+        get { return _name; }
+        set { _name = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"describe", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string describe
+      {
+        get { return _describe; }
+        set { _describe = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"image", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string image
+      {
+        get { return _image; }
+        set { _image = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"hero_number", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int hero_number
+      {
+        get { return _hero_number; }
+        set { _hero_number = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"hero_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int hero_type
+      {
+        get { return _hero_type; }
+        set { _hero_type = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"need_hero_number", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int need_hero_number
+      {
+        get { return _need_hero_number; }
+        set { _need_hero_number = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int star
+      {
+        get { return _star; }
+        set { _star = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int time
+      {
+        get { return _time; }
+        set { _time = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int reward_id
+      {
+        get { return _reward_id; }
+        set { _reward_id = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"name_tw", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string name_tw
+      {
+        get { return _name_tw; }
+        set { _name_tw = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"describe_tw", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string describe_tw
+      {
+        get { return _describe_tw; }
+        set { _describe_tw = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"name_th", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string name_th
+      {
+        get { return _name_th; }
+        set { _name_th = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"describe_th", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string describe_th
+      {
+        get { return _describe_th; }
+        set { _describe_th = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"name_en", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string name_en
+      {
+        get { return _name_en; }
+        set { _name_en = value; }
+      }
+
+      [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"describe_en", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      [global::System.ComponentModel.DefaultValue(default(string))]
+      public string describe_en
+      {
+        get { return _describe_en; }
+        set { _describe_en = value; }
+      }
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
