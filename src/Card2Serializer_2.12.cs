@@ -57,7 +57,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 				// Int fields are always written, even when zero, so the receiver sees an explicit
 				// value. Header byte example: field 1, varint wire type gives (1 << 3) | 0 = 0x08.
 				int field__ = instance.user_id;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Varint size grows with magnitude. 300 takes two bytes (0xAC 0x02), while a
 				// negative value such as -1 takes ten, because int32 is sign-extended to 64 bits.
 				ProtoWriter.WriteInt32(field__, dest);
@@ -76,17 +76,17 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.sociaty_id;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.is_win;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.enemy_id;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -99,7 +99,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.area;
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			// Unknown fields kept from an earlier Read go out after all known fields. Field order
@@ -185,12 +185,12 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.updateNewBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.updateNewBattleResponse), instance.GetType());
 			{
 				int field__ = instance.status;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.dieRefreah;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -263,7 +263,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 							SubItemToken token__ = ProtoReader.StartSubItem(source);
 							// Each entry is decoded from null, so every list item is a fresh
 							// leftNotice.
-							Card2pb.leftNotice newItem__ = Read(null, source);
+							Card2pb.leftNotice newItem__ = Read((Card2pb.leftNotice)null, source);
 							ProtoReader.EndSubItem(token__, source);
 							list__.Add(newItem__);
 						} while (source.TryReadFieldHeader(fieldNumber));
@@ -294,7 +294,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.comeInfoBattleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.comeInfoBattleRequest), instance.GetType());
 			{
 				int field__ = instance.type;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -331,7 +331,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.comeInfoBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.comeInfoBattleResponse), instance.GetType());
 			{
 				int field__ = instance.status;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -349,7 +349,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.refresh;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -393,7 +393,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 						fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken token__ = ProtoReader.StartSubItem(source);
-							Card2pb.PlayerContainer newItem__ = Read(null, source);
+							Card2pb.PlayerContainer newItem__ = Read((Card2pb.PlayerContainer)null, source);
 							ProtoReader.EndSubItem(token__, source);
 							list__.Add(newItem__);
 						} while (source.TryReadFieldHeader(fieldNumber));
@@ -416,7 +416,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 						fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken token__ = ProtoReader.StartSubItem(source);
-							Card2pb.ChallengeCard newItem__ = Read(null, source);
+							Card2pb.ChallengeCard newItem__ = Read((Card2pb.ChallengeCard)null, source);
 							ProtoReader.EndSubItem(token__, source);
 							list__.Add(newItem__);
 						} while (source.TryReadFieldHeader(fieldNumber));
@@ -442,22 +442,22 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.newBattleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.newBattleRequest), instance.GetType());
 			{
 				int field__ = instance.is_vs_user;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				long field__ = instance.enemy_id;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(field__, dest);
 			}
 			{
 				int field__ = instance.is_win;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.time;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -520,7 +520,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 						fieldNumber = source.FieldNumber;
 						do {
 							SubItemToken token__ = ProtoReader.StartSubItem(source);
-							Card2pb.ChallengeCard newItem__ = Read(null, source);
+							Card2pb.ChallengeCard newItem__ = Read((Card2pb.ChallengeCard)null, source);
 							ProtoReader.EndSubItem(token__, source);
 							list__.Add(newItem__);
 						} while (source.TryReadFieldHeader(fieldNumber));
@@ -542,22 +542,22 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.newBattleResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.newBattleResponse), instance.GetType());
 			{
 				int field__ = instance.error;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.construct;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.morale;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.damage;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -574,7 +574,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.hurt;
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -653,22 +653,22 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			if (instance.GetType() != typeof(Card2pb.battleRank)) TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.battleRank), instance.GetType());
 			{
 				int field__ = instance.uid;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.level;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.@int;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
 				int field__ = instance.killNum;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -681,7 +681,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.sociaty_id;
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			{
@@ -694,7 +694,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			}
 			{
 				int field__ = instance.area;
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(field__, dest);
 			}
 			ProtoWriter.AppendExtensionData(instance, dest);

@@ -17,17 +17,17 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			// Integer fields are written even when zero, so the receiver always sees an explicit
 			// value for uid, score and rank. Negative values take ten bytes as varints.
 			int val = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.score;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.rank;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -104,7 +104,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ThrowUnexpectedSubtype(typeof(global::Card2pb.getSociatyBattleRewardResponse), obj.GetType());
 		{
 			int val = obj.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -121,32 +121,32 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		}
 		{
 			int val = obj.killNum;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.serialKillNum;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.is_win;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.is_serial_win;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.win_time;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.user_rank;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -297,22 +297,22 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ThrowUnexpectedSubtype(typeof(global::Card2pb.GetSociatyMineInfoResponse), obj.GetType());
 		{
 			int val = obj.user_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.area;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.sociaty_id;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.car_id;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -325,24 +325,24 @@ public sealed partial class Card2Serializer_2 : TypeModel
 					// Card ids are written one header per value rather than packed, so three ids
 					// produce three field-5 entries.
 					int val2 = list[i];
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val2, dest);
 				}
 			}
 		}
 		{
 			int val = obj.status;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.start_time;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.attack_hp;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -363,37 +363,37 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		}
 		{
 			int val = obj.cheer_time;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.order;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.level;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.skill;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.skill_hp;
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.skill_produce;
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.skill_immunity;
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -457,7 +457,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 							var tok = ProtoReader.StartSubItem(source);
 							// Within a packed block, values are read until the block's declared
 							// length is used up.
-							while (ProtoReader.HasSubValue(WireType.Varint, source))
+							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
 								list.Add(source.ReadInt32());
 							}
@@ -683,12 +683,12 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		}
 		{
 			int val = obj.status;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			int val = obj.is_start;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{

@@ -14,7 +14,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     bool status = obj.status;
     // status is written even when false, so every encoded response has this field. The header byte
     // is (1 << 3) | 0 = 0x08, followed by one varint byte of 0 or 1.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(status, writer);
     System.Collections.Generic.List<Card2pb.RandReward> reward = obj.reward;
     // A null list writes nothing, and so does an empty one, so the reader cannot tell the two
@@ -67,7 +67,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
           // The integers are written unpacked, with one header per value. Negative values take ten
           // bytes each as Int32 varints; for example, -1 encodes as ten bytes, while 5 encodes as
           // one.
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(item, writer);
         }
       }
@@ -85,7 +85,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
         while (enumerator.MoveNext())
         {
           int item = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(item, writer);
         }
       }
@@ -205,7 +205,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
             SubItemToken packedToken = ProtoReader.StartSubItem(reader);
             // HasSubValue stops at the packed block's length boundary. An empty packed block adds
             // nothing, but the list is still created and then assigned.
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               doubleRewards.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(packedToken, reader);
           }
@@ -239,7 +239,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
           else
           {
             SubItemToken packedToken = ProtoReader.StartSubItem(reader);
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               acts.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(packedToken, reader);
           }
@@ -452,22 +452,22 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     // The long fields are always written, even when zero, so each one costs at least two bytes: a
     // header and one varint byte. For example, field 7 has header (7 << 3) | 0 = 0x38.
     long packetVersion = obj.packet_version;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(packetVersion, writer);
     long packetSize = obj.packet_size;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(packetSize, writer);
     long gbaseVersion = obj.gbase_version;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt64(gbaseVersion, writer);
     long storyVersion = obj.story_version;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt64(storyVersion, writer);
     long rewardVersion = obj.reward_version;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(rewardVersion, writer);
     long configVersion = obj.config_version;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt64(configVersion, writer);
     string downloadUrl = obj.download_url;
     if (downloadUrl != null)
@@ -476,22 +476,22 @@ public sealed partial class Card2Serializer_2 : TypeModel {
       ProtoWriter.WriteString(downloadUrl, writer);
     }
     long iosPacketVersion = obj.ios_packet_version;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
     ProtoWriter.WriteInt64(iosPacketVersion, writer);
     long iosPacketSize = obj.ios_packet_size;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     ProtoWriter.WriteInt64(iosPacketSize, writer);
     long pcPacketVersion = obj.pc_packet_version;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
     ProtoWriter.WriteInt64(pcPacketVersion, writer);
     long pcPacketSize = obj.pc_packet_size;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
     ProtoWriter.WriteInt64(pcPacketSize, writer);
     long signVersion = obj.sign_version;
-    ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
     ProtoWriter.WriteInt64(signVersion, writer);
     long equipVersion = obj.equip_version;
-    ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
     ProtoWriter.WriteInt64(equipVersion, writer);
     string dataPackageUrl = obj.data_package_url;
     if (dataPackageUrl != null)
@@ -502,7 +502,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     int errorCode = obj.error_code;
     // Field 16's header no longer fits in one byte: (16 << 3) | 0 = 128, which encodes as the
     // two-byte varint 0x80 0x01. This applies to every field numbered 16 or higher.
-    ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
     ProtoWriter.WriteInt32(errorCode, writer);
     string errorMessage = obj.error_message;
     if (errorMessage != null)
@@ -512,7 +512,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     }
     // review is always written, so the decoded value is explicit even when it is false.
     bool review = obj.review;
-    ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(review, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
@@ -924,7 +924,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     // user_card_master is always written, even when it is zero, so the request always carries
     // field 1.
     int userCardMaster = obj.user_card_master;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(userCardMaster, writer);
     // The slave ids are written unpacked, one field-2 header per id, in list order. A null or
     // empty list writes nothing.
@@ -937,7 +937,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
         while (enumerator.MoveNext())
         {
           int slave = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt32(slave, writer);
         }
       }

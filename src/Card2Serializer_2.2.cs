@@ -206,7 +206,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested reader allocate a new card object for
                         // every element, so each list entry is a distinct instance.
-                        Card2pb.CardBaseInfo item = Read(null, reader);
+                        Card2pb.CardBaseInfo item = Read((Card2pb.CardBaseInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         obj.Add(item);
                     }
@@ -324,7 +324,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel
                 {
                     List<Card2pb.PvpRankData> obj = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Card2pb.PvpRankData item = Read(null, reader);
+                    Card2pb.PvpRankData item = Read((Card2pb.PvpRankData)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     obj.Add(item);
                 }
@@ -536,7 +536,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel
                     {
                         List<Card2pb.CardBaseInfo> obj = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Card2pb.CardBaseInfo item = Read(null, reader);
+                        Card2pb.CardBaseInfo item = Read((Card2pb.CardBaseInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         obj.Add(item);
                     }
@@ -659,7 +659,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel
                 {
                     List<Card2pb.PvpRunTimeRankData> obj = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Card2pb.PvpRunTimeRankData item = Read(null, reader);
+                    Card2pb.PvpRunTimeRankData item = Read((Card2pb.PvpRunTimeRankData)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     obj.Add(item);
                 }

@@ -184,19 +184,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// fields. The number order 1 to 5 must match the field numbers the BuyItem reader switches
 		// on.
 		int value = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 		int value2 = obj.item_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value2, dest);
 		int value3 = obj.num;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value3, dest);
 		int value4 = obj.cost_type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value4, dest);
 		int value5 = obj.cost_num;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value5, dest);
 		// Unknown fields kept from an earlier read are written after the known ones, so they
 		// round-trip unchanged.
@@ -311,7 +311,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// The field numbers 1 to 81 are the wire contract for Card. Changing a number or its wire
 		// type breaks every stored table and every reader of them.
 		int value = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value, dest);
 		// Null strings are left off the wire, so a reader keeps whatever default the Card type
 		// gives that member.
@@ -322,28 +322,28 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value2, dest);
 		}
 		int value3 = obj.sex;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value3, dest);
 		int value4 = obj.grade;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value4, dest);
 		int value5 = obj.vocation_id;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value5, dest);
 		int value6 = obj.star_sign;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value6, dest);
 		int value7 = obj.race;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value7, dest);
 		int value8 = obj.element;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value8, dest);
 		int value9 = obj.type;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value9, dest);
 		int value10 = obj.upgrade_count;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value10, dest);
 		string value11 = obj.stone_icon;
 		if (value11 != null)
@@ -358,7 +358,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value12, dest);
 		}
 		int value13 = obj.price;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value13, dest);
 		string value14 = obj.model;
 		if (value14 != null)
@@ -367,7 +367,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value14, dest);
 		}
 		int value15 = obj.fieldofview;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value15, dest);
 		string value16 = obj.image;
 		if (value16 != null)
@@ -382,10 +382,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value17, dest);
 		}
 		int value18 = obj.attack_type;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value18, dest);
 		int value19 = obj.attack_object;
-		ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value19, dest);
 		// Float stats use Fixed32, which is always four bytes regardless of value. A reader has to
 		// expect Fixed32 for these fields, not Varint.
@@ -440,16 +440,16 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// The four skill slots are separate fields 36 to 39, not a repeated field. Adding a fifth
 		// slot needs a new field number.
 		int value36 = obj.skill_id_1;
-		ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value36, dest);
 		int value37 = obj.skill_id_2;
-		ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value37, dest);
 		int value38 = obj.skill_id_3;
-		ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value38, dest);
 		int value39 = obj.skill_id_4;
-		ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value39, dest);
 		// awaken_skill_id is a string, unlike the other skill ids, so it goes on the wire as
 		// WireType.String.
@@ -489,7 +489,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value45, dest);
 		}
 		int value46 = obj.ai_type;
-		ProtoWriter.WriteFieldHeader(46, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value46, dest);
 		string value47 = obj.ai_desc;
 		if (value47 != null)
@@ -498,10 +498,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value47, dest);
 		}
 		int value48 = obj.cloth_type_id;
-		ProtoWriter.WriteFieldHeader(48, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value48, dest);
 		int value49 = obj.scrap_num;
-		ProtoWriter.WriteFieldHeader(49, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value49, dest);
 		string value50 = obj.scrap_desc;
 		if (value50 != null)
@@ -542,10 +542,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value56, dest);
 		}
 		int value57 = obj.cost;
-		ProtoWriter.WriteFieldHeader(57, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value57, dest);
 		int value58 = obj.shock;
-		ProtoWriter.WriteFieldHeader(58, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value58, dest);
 		string value59 = obj.attack_mode;
 		if (value59 != null)
@@ -554,19 +554,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value59, dest);
 		}
 		int value60 = obj.ai_mode;
-		ProtoWriter.WriteFieldHeader(60, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(60, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value60, dest);
 		int value61 = obj.position;
-		ProtoWriter.WriteFieldHeader(61, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value61, dest);
 		float value62 = obj.action_time;
 		ProtoWriter.WriteFieldHeader(62, WireType.Fixed32, dest);
 		ProtoWriter.WriteSingle(value62, dest);
 		int value63 = obj.support_skill_id;
-		ProtoWriter.WriteFieldHeader(63, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value63, dest);
 		int value64 = obj.support_skill_id_2;
-		ProtoWriter.WriteFieldHeader(64, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value64, dest);
 		string value65 = obj.growth;
 		if (value65 != null)
@@ -575,7 +575,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value65, dest);
 		}
 		int value66 = obj.prefix;
-		ProtoWriter.WriteFieldHeader(66, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value66, dest);
 		// Localized texts come in sets of en (67 to 70), tw (71 to 74) and th (78 to 81). Each
 		// text can be missing on its own when it is null.
@@ -630,7 +630,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// support_skill_id_3 is field 75, which sits between the tw and th texts. It does not
 		// follow 63 and 64, so field numbers cannot be inferred from member names.
 		int value75 = obj.support_skill_id_3;
-		ProtoWriter.WriteFieldHeader(75, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value75, dest);
 		string value76 = obj.character_voice;
 		if (value76 != null)
@@ -639,7 +639,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(value76, dest);
 		}
 		int value77 = obj.character_effect;
-		ProtoWriter.WriteFieldHeader(77, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value77, dest);
 		string value78 = obj.name_th;
 		if (value78 != null)

@@ -20,22 +20,22 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// Integer fields are written even when they are zero, so every one of them is always
 		// present on the wire. Under the protobuf varint standard a negative Int32 takes ten
 		// bytes, while 0 to 127 takes one.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.card_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.color;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.item_id;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.item_num;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		int num6 = obj.site;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		string text = obj.desc;
 		// Strings are emitted only when they are non-null. A null desc therefore reads back as
@@ -88,7 +88,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		ProtoWriter.WriteFieldHeader(20, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(num19, writer);
 		int num20 = obj.level;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num20, writer);
 		string text2 = obj.desc_en;
 		if (text2 != null)
@@ -382,16 +382,16 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardGrow), obj.GetType());
 		}
 		int num = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.card_id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.star;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.cost;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		// Fields 5 to 14 are all floats of five bytes each, so the stat block is a fixed 50 bytes.
 		float num5 = obj.basic_physical_atk;
@@ -577,16 +577,16 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardStarConfig), obj.GetType());
 		}
 		int num = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.star;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.need_scrap;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.need_gold;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -660,10 +660,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.CardTransfer), obj.GetType());
 		}
 		int num = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		// The string fields 3 and 5 sit between integer fields. The ascending field-number order
 		// must still be kept so this stays consistent with the matching reader.
@@ -674,7 +674,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(text, writer);
 		}
 		int num3 = obj.sourcestar;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		string text2 = obj.targetgrowth;
 		if (text2 != null)
@@ -683,16 +683,16 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(text2, writer);
 		}
 		int num4 = obj.targetstar;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.card_id;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		int num6 = obj.item_id;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num6, writer);
 		int num7 = obj.item_num;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num7, writer);
 		// Unknown fields carried over from an earlier read are appended after field 9.
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -349,7 +349,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
         // The field numbers used in these writers must match the ones the readers switch on.
         // Renumbering any of them breaks compatibility with the other side of the connection.
         long num = obj.user_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         string text = obj.name;
         if (text != null) {
@@ -362,18 +362,18 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(text2, writer);
         }
         int num2 = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         // The bool goes out as a varint of 0 or 1, and ReadBoolean in case 5 of the reader expects
         // exactly that.
         bool flag = obj.status;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         int num3 = obj.rank_change;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         int num4 = obj.time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         Card2pb.CardBaseInfo cardBaseInfo = obj.userCard;
         if (cardBaseInfo != null) {
@@ -383,7 +383,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         int num5 = obj.area;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -597,7 +597,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PvpBuyCountRequest), obj.GetType());
         }
         int num = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -645,7 +645,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.PeakArenaRankResponse), obj.GetType());
         }
         int num = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         System.Collections.Generic.List<Card2pb.PlayerContainer> list = obj.player;
         if (list != null) {
@@ -732,10 +732,10 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.WorshipForPeakArenaRequest), obj.GetType());
         }
         long num = obj.user_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         int num2 = obj.area;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -793,7 +793,7 @@ public sealed partial class Card2Serializer_2 : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.WorshipForPeakArenaResponse), obj.GetType());
         }
         int num = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         Card2pb.RandReward randReward = obj.reward;
         if (randReward != null) {

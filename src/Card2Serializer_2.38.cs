@@ -22,24 +22,24 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// id = 300 costs a tag byte of 0x08 (field 1 << 3, varint 0) plus two varint bytes, three
 		// bytes in all.
 		int num = sociatyBattleDragonDamage.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		// A negative int32 written as a plain varint is sign-extended to 64 bits and takes ten
 		// bytes. A value of -1 costs eleven bytes with its tag.
 		ProtoWriter.WriteInt32(num, protoWriter);
 		int num2 = sociatyBattleDragonDamage.fight_point_min;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num2, protoWriter);
 		int num3 = sociatyBattleDragonDamage.fight_point_max;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num3, protoWriter);
 		int num4 = sociatyBattleDragonDamage.damage;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num4, protoWriter);
 		int num5 = sociatyBattleDragonDamage.damage_min;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num5, protoWriter);
 		int num6 = sociatyBattleDragonDamage.damage_max;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num6, protoWriter);
 		// Unknown fields go after the known ones, so data from newer field numbers survives a read
 		// and write round trip unchanged.
@@ -181,7 +181,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyBuilding), ((object)sociatyBuilding).GetType());
 		}
 		int num = sociatyBuilding.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num, protoWriter);
 		string text = sociatyBuilding.building_name;
 		// A null string is left out entirely. After a round trip it reads back as the class
@@ -204,7 +204,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		int num2 = sociatyBuilding.level;
 		// Level sits between the description and the localized strings at field 4. Its number
 		// stays fixed even though it is written in the middle of the strings.
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num2, protoWriter);
 		string text3 = sociatyBuilding.building_name_en;
 		bool flag4 = text3 != null;
@@ -465,19 +465,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyBuildingLevel), ((object)sociatyBuildingLevel).GetType());
 		}
 		int num = sociatyBuildingLevel.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num, protoWriter);
 		int num2 = sociatyBuildingLevel.level;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num2, protoWriter);
 		int num3 = sociatyBuildingLevel.need_construct;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num3, protoWriter);
 		int num4 = sociatyBuildingLevel.need_time;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num4, protoWriter);
 		int num5 = sociatyBuildingLevel.cd_gem;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num5, protoWriter);
 		ProtoWriter.AppendExtensionData(sociatyBuildingLevel, protoWriter);
 	}
@@ -594,7 +594,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInstitute), ((object)sociatyInstitute).GetType());
 		}
 		int num = sociatyInstitute.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num, protoWriter);
 		string text = sociatyInstitute.name;
 		bool flag2 = text != null;
@@ -604,7 +604,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(text, protoWriter);
 		}
 		int num2 = sociatyInstitute.maxlevel;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num2, protoWriter);
 		string text2 = sociatyInstitute.icon;
 		bool flag3 = text2 != null;
@@ -621,7 +621,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(text3, protoWriter);
 		}
 		int num3 = sociatyInstitute.type;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num3, protoWriter);
 		// Float fields use Fixed32, which takes exactly four bytes plus one tag byte. For field 7
 		// the tag is 61 ((7 << 3) | 5). A zero still costs five bytes.
@@ -632,10 +632,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, protoWriter);
 		ProtoWriter.WriteSingle(num5, protoWriter);
 		int num6 = sociatyInstitute.skill_type;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num6, protoWriter);
 		int num7 = sociatyInstitute.skill_id;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num7, protoWriter);
 		string text4 = sociatyInstitute.name_en;
 		bool flag5 = text4 != null;
@@ -979,7 +979,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// The nine integer fields from id to skill_id are always written, zeros included. Only
 		// icon and the name strings can be omitted.
 		int num = sociatyMineCar.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num, protoWriter);
 		string text = sociatyMineCar.icon;
 		bool flag2 = text != null;
@@ -989,25 +989,25 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(text, protoWriter);
 		}
 		int num2 = sociatyMineCar.type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num2, protoWriter);
 		int num3 = sociatyMineCar.quality;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num3, protoWriter);
 		int num4 = sociatyMineCar.reward_id;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num4, protoWriter);
 		int num5 = sociatyMineCar.hp;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num5, protoWriter);
 		int num6 = sociatyMineCar.refresh_rand;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num6, protoWriter);
 		int num7 = sociatyMineCar.job;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num7, protoWriter);
 		int num8 = sociatyMineCar.skill_id;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
 		ProtoWriter.WriteInt32(num8, protoWriter);
 		string text2 = sociatyMineCar.name;
 		bool flag3 = text2 != null;

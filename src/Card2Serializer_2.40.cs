@@ -218,7 +218,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 		// Int fields are always written, even when zero, so every encoded StarSign carries all
 		// eleven of them. With a one-byte header, a zero value costs 2 bytes.
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Int32 values go out as plain varints. A negative value takes 10 bytes, against 1 byte
 		// for values 0 to 127 and 2 bytes for 128 to 16383.
 		ProtoWriter.WriteInt32(id, writer);
@@ -256,28 +256,28 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			ProtoWriter.WriteString(description, writer);
 		}
 		int rewardGem1 = obj.rewardgem1;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGem1, writer);
 		int rewardGem2 = obj.rewardgem2;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGem2, writer);
 		int rewardGem3 = obj.rewardgem3;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGem3, writer);
 		int rewardGem4 = obj.rewardgem4;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGem4, writer);
 		int rewardGem5 = obj.rewardgem5;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rewardGem5, writer);
 		int skillId = obj.skillid;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skillId, writer);
 		int featureStar = obj.feature_star;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(featureStar, writer);
 		int featurePoint = obj.feature_point;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(featurePoint, writer);
 		// From field 16 on, the header needs two bytes. For example, (16 << 3) | 2 = 130, which is
 		// at least 128 and so takes two varint bytes. Fields 1 to 15 fit in one byte.
@@ -612,7 +612,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 		// being encoded partially.
 		if((object) obj.GetType() != typeof(global::Card2pb.StoryChapter)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Card2pb.StoryChapter), obj.GetType());
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		string name = obj.name;
 		if((object) name != null) {
@@ -627,27 +627,27 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 		// challenge_time and the other ints are written even when zero, so a reader always sees
 		// them set.
 		int challengeTime = obj.challenge_time;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(challengeTime, writer);
 		// Star thresholds and rewards alternate on the wire: starnum1 is field 5 and star_reward_1
 		// is field 6, and so on up to field 10. Keep each pair adjacent when adding tiers.
 		int starNum1 = obj.starnum1;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starNum1, writer);
 		int starReward1 = obj.star_reward_1;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starReward1, writer);
 		int starNum2 = obj.starnum2;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starNum2, writer);
 		int starReward2 = obj.star_reward_2;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starReward2, writer);
 		int starNum3 = obj.starnum3;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starNum3, writer);
 		int starReward3 = obj.star_reward_3;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(starReward3, writer);
 		string image = obj.image;
 		if((object) image != null) {
@@ -666,19 +666,19 @@ public sealed partial class Card2Serializer_2 : TypeModel {
 			ProtoWriter.WriteString(startDate, writer);
 		}
 		int duration = obj.duration;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(duration, writer);
 		int battleType = obj.battle_type;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(battleType, writer);
 		int type = obj.type;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		int sort = obj.sort;
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(sort, writer);
 		int lockLevel = obj.locklevel;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lockLevel, writer);
 		string nameEn = obj.name_en;
 		if((object) nameEn != null) {

@@ -306,19 +306,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
             // The Varint wire type with WriteInt32 encodes negative values as ten bytes, because
             // the sign is extended to 64 bits. For example, -1 takes ten bytes on the wire while 1
             // takes one.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.story_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             int num3 = instance.scene;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
             int num4 = instance.point;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
             int num5 = instance.group;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
             string str = instance.name;
             // Skipping null keeps the field off the wire entirely. On reading, the field is then
@@ -330,19 +330,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
             // The numbering here must match the cases in Read(StoryEnemy). For example, enemy_id
             // is 7 in both places. Renumbering only one side would swap values between members.
             int num6 = instance.enemy_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
             int num7 = instance.enemy_level;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num7, dest);
             int num8 = instance.count;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num8, dest);
             int num9 = instance.delay;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num9, dest);
             int num10 = instance.wave;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num10, dest);
             string str2 = instance.enemy_skills;
             if (str2 != null) {
@@ -642,10 +642,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
                 TypeModel.ThrowUnexpectedSubtype(typeof(StoryEvent), instance.GetType());
             }
             int num = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             string str = instance.name;
             if (str != null) {
@@ -656,22 +656,22 @@ public sealed partial class Card2Serializer_2 : TypeModel
             // contract. Each member's number must stay aligned with the matching case in
             // Read(StoryEvent).
             int num3 = instance.trigger_value;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
             int num4 = instance.radius;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
             int num5 = instance.object_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
             int num6 = instance.group;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
             int num7 = instance.object_level;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num7, dest);
             int num8 = instance.object_number;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num8, dest);
             string str2 = instance.enemy_skills;
             if (str2 != null) {
@@ -679,21 +679,21 @@ public sealed partial class Card2Serializer_2 : TypeModel
                 ProtoWriter.WriteString(str2, dest);
             }
             int num9 = instance.buff_id;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num9, dest);
             int num10 = instance.spawn;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num10, dest);
             int num11 = instance.map;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num11, dest);
             // Written unconditionally like the other integers. A value of 0 still costs two bytes:
             // one for the header and one for the value.
             int num12 = instance.temp;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num12, dest);
             int num13 = instance.enemy_num;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num13, dest);
             string str3 = instance.name_en;
             if (str3 != null) {

@@ -26,10 +26,10 @@ public sealed partial class Card2Serializer_2 : TypeModel
         // fields. A negative value is sign-extended to a 10-byte varint; for example, -1 takes 10
         // bytes plus the header. Field numbers and wire types here must stay in step with the
         // cases in Read.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.story_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str;
         str = actual.unlock_mark;
@@ -133,25 +133,25 @@ public sealed partial class Card2Serializer_2 : TypeModel
         // fixed set of numeric fields, while strings 8 and 10 may be missing.
         int num;
         num = actual.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.mine_level;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.reward_id;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.output_time;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.output_num;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.range_value;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str;
         str = actual.reward_detail_id;
@@ -169,7 +169,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
             }
         }
         num = actual.pro_type;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         str = actual.pro_value;
         if (str == null) { }
@@ -185,7 +185,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
             }
         }
         num = actual.every_time;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         ProtoWriter.AppendExtensionData(actual, dest);
     }
@@ -343,16 +343,16 @@ public sealed partial class Card2Serializer_2 : TypeModel
         global::Card2pb.StoryScene actual = obj;
         int num;
         num = actual.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.story_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.scene_source;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.transmit;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str;
         str = actual.scene_object;
@@ -365,7 +365,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
             ProtoWriter.WriteString(str, dest);
         }
         num = actual.point;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         str = actual.map;
         if (str == null) { }
@@ -382,13 +382,13 @@ public sealed partial class Card2Serializer_2 : TypeModel
             ProtoWriter.WriteString(str, dest);
         }
         num = actual.star_type;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.is_mainline;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.fight_type;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         str = actual.scene_effect;
         if (str == null) { }
@@ -638,31 +638,31 @@ public sealed partial class Card2Serializer_2 : TypeModel
         global::Card2pb.StoryStage actual = obj;
         int num;
         num = actual.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.chapter_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.stage_id;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.difficulty;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.locklevel;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.lockstars;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.lock_storyid;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.challenge_time;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.recomlevel;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         string str;
         str = actual.name;
@@ -694,59 +694,59 @@ public sealed partial class Card2Serializer_2 : TypeModel
             ProtoWriter.WriteString(str, dest);
         }
         num = actual.global_reward_id;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.first_reward_id;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.boss_reward_id;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.chest_reward_id;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.win_spec;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.win_spec_value;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.is_challenge;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.battle_type;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.mine_id;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // The three star thresholds use consecutive field numbers 23, 24 and 25. They must stay in
         // this numbering to line up with data written earlier.
         num = actual.diff_grow_star_1;
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.diff_grow_star_2;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.diff_grow_star_3;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Field 26 carries score_time_spec_3 and field 27 carries score_time_spec_2. The numbers
         // follow declaration order, not the suffix, so match them by field number.
         num = actual.score_time_spec_3;
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.score_time_spec_2;
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.cost;
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.randtreasure;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = actual.storytime;
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         str = actual.event_id;
         if (str == null) { }
@@ -868,7 +868,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
         // Field 47 is the last known field, and only extension data follows it. A new field needs
         // a number above 47 that is not already used by extension data.
         num = actual.enemyscore;
-        ProtoWriter.WriteFieldHeader(47, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Unknown fields read earlier are appended after field 47. This keeps fields that this
         // layout does not know when a stage record is read and written back.

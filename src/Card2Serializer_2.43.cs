@@ -672,7 +672,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// Integer fields are always written, even when zero, so a zero value still appears in the
 		// output and overwrites on a merge read.
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		string desc = instance.desc;
 		// A null string is left out entirely rather than written as empty; on read, the missing
@@ -683,15 +683,15 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			ProtoWriter.WriteString(desc, dest);
 		}
 		int type2 = instance.type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(type2, dest);
 		// The local names drift from the members (add_value holds add_value1); check the field
 		// number, not the local name, when editing.
 		int add_value = instance.add_value1;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(add_value, dest);
 		int add_value2 = instance.add_value2;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(add_value2, dest);
 		// add_value3 is a string with wire type String, while add_value1 and add_value2 are
 		// varints. A reader must use the matching wire type for each field.
@@ -889,7 +889,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.StoryTip), type);
 		}
 		int id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		string pass = instance.pass;
 		if (pass != null)
@@ -901,7 +901,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		// not change the field numbers, but keeping them ascending keeps the output in the same
 		// order as the reader's cases.
 		int sort = instance.sort;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(sort, dest);
 		string icon_title = instance.icon_title;
 		if (icon_title != null)

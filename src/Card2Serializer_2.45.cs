@@ -227,7 +227,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 		int num = obj.id;
 		// The int field is always written, even when it is zero, so a reader gets an explicit 0
 		// instead of relying on the default.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string text = obj.name;
 		// A null name is skipped completely, which means reading the record back leaves name at
@@ -307,13 +307,13 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.VipDrawIcon), obj.GetType());
 		}
 		int num = obj.item_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.type;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.item_num;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -386,7 +386,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.drawRefresh), obj.GetType());
 		}
 		int num = obj.price;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string text = obj.time;
 		if (text != null)
@@ -482,7 +482,7 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.drawPosType), obj.GetType());
 		}
 		int num = obj.position;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		string text = obj.icon;
 		if (text != null)
@@ -578,19 +578,19 @@ public sealed partial class Card2Serializer_2 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.GoldRushConfig), obj.GetType());
 		}
 		int num = obj.min_level;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.max_level;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = obj.story_id;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num3, writer);
 		int num4 = obj.virtue_level;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = obj.batch;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num5, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -5,6 +5,383 @@ using ProtoBuf.Meta;
 
 public sealed partial class Card2Serializer_2 : TypeModel {
     /// <summary>
+    /// Writes a BaseConfig in field-number order: the ints and the float always, a string only when
+    /// it is not null, and each list element under its own header, unpacked, as the Read below expects.
+    /// </summary>
+    private static void Write(Card2pb.BaseConfig obj, ProtoBuf.ProtoWriter protoWriter) {
+        if (obj.GetType() != typeof(Card2pb.BaseConfig)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Card2pb.BaseConfig), obj.GetType());
+        }
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.actionPointCd, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.skillPointCd, protoWriter);
+        if (obj.buyActionPrice != null) {
+            foreach (int item in obj.buyActionPrice) {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.buyActionValue, protoWriter);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.buySkillPrice, protoWriter);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.buySkillValue, protoWriter);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.farmLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.clothLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.arenaLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.challengeLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.mailSaveTime, protoWriter);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.enlistLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.activitystageLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.activityPrimaryLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.activityMiddleLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.activityAdvancedLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.eliteStoryMaxDailyTimes, protoWriter);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpRankMaxDailyTimes, protoWriter);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp1v1MaxDailyTimes, protoWriter);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp3v3MaxDailyTimes, protoWriter);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.clearPvpRankCdPrice, protoWriter);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.buildingLocationNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.goldDrawPriceOne, protoWriter);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.goldDrawPriceTen, protoWriter);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gemDrawPriceOne, protoWriter);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gemDrawPriceTen, protoWriter);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.chatPrice, protoWriter);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.timeOffset, protoWriter);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.buyActionCount, protoWriter);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.warriors_time, protoWriter);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.shopLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.discussNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(35, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.arenaBuyTime, protoWriter);
+        ProtoWriter.WriteFieldHeader(36, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpBuyTime, protoWriter);
+        if (obj.headConfig != null) {
+            foreach (Card2pb.HeadConfig item in obj.headConfig) {
+                ProtoWriter.WriteFieldHeader(37, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                Write(item, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(38, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.replace_name_gem, protoWriter);
+        ProtoWriter.WriteFieldHeader(39, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.summonScrollID, protoWriter);
+        ProtoWriter.WriteFieldHeader(40, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.summonScrollNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(41, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pointDrawGem, protoWriter);
+        ProtoWriter.WriteFieldHeader(42, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pointDrawPoint, protoWriter);
+        ProtoWriter.WriteFieldHeader(43, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.actDrawPriceOne, protoWriter);
+        ProtoWriter.WriteFieldHeader(44, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.actDrawPriceTen, protoWriter);
+        ProtoWriter.WriteFieldHeader(45, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.add_equip_bag_max, protoWriter);
+        ProtoWriter.WriteFieldHeader(46, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.default_equip_bag, protoWriter);
+        ProtoWriter.WriteFieldHeader(47, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.everytimes_equip_bag, protoWriter);
+        ProtoWriter.WriteFieldHeader(48, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.card_cost, protoWriter);
+        ProtoWriter.WriteFieldHeader(49, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.card_upgrade_cost, protoWriter);
+        ProtoWriter.WriteFieldHeader(50, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.add_equip_bag_cost, protoWriter);
+        ProtoWriter.WriteFieldHeader(51, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.magicBoxLockLevel, protoWriter);
+        ProtoWriter.WriteFieldHeader(52, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpVictoryAddExp, protoWriter);
+        ProtoWriter.WriteFieldHeader(53, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpVictoryAddMedal, protoWriter);
+        ProtoWriter.WriteFieldHeader(54, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpLostAddExp, protoWriter);
+        ProtoWriter.WriteFieldHeader(55, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpLostAddMedal, protoWriter);
+        ProtoWriter.WriteFieldHeader(56, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpCutOffFloor, protoWriter);
+        ProtoWriter.WriteFieldHeader(57, WireType.Fixed32, protoWriter);
+        ProtoWriter.WriteSingle(obj.pvpVictoryFloorRate, protoWriter);
+        ProtoWriter.WriteFieldHeader(58, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvpMaxFloor, protoWriter);
+        ProtoWriter.WriteFieldHeader(59, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.bounty_task_refresh_gem, protoWriter);
+        ProtoWriter.WriteFieldHeader(60, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_enemy_original_level, protoWriter);
+        ProtoWriter.WriteFieldHeader(61, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_next_wave_level_add, protoWriter);
+        ProtoWriter.WriteFieldHeader(62, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_player_level, protoWriter);
+        ProtoWriter.WriteFieldHeader(64, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.create_sociaty_gem, protoWriter);
+        ProtoWriter.WriteFieldHeader(65, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.join_sociaty_cd, protoWriter);
+        ProtoWriter.WriteFieldHeader(66, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.bounty_task_story_id, protoWriter);
+        ProtoWriter.WriteFieldHeader(67, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.leadboard_stage_id, protoWriter);
+        if (obj.summon_scroll_text != null) {
+            ProtoWriter.WriteFieldHeader(68, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.summon_scroll_text, protoWriter);
+        }
+        if (obj.act_draw_text != null) {
+            ProtoWriter.WriteFieldHeader(69, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.act_draw_text, protoWriter);
+        }
+        if (obj.point_draw_text != null) {
+            ProtoWriter.WriteFieldHeader(70, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.point_draw_text, protoWriter);
+        }
+        if (obj.gem_draw_text != null) {
+            ProtoWriter.WriteFieldHeader(71, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.gem_draw_text, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(72, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.clean_story_gem, protoWriter);
+        ProtoWriter.WriteFieldHeader(73, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.change_sociaty_name_icon_gem, protoWriter);
+        ProtoWriter.WriteFieldHeader(74, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociaty_switch, protoWriter);
+        ProtoWriter.WriteFieldHeader(75, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociaty_story_id, protoWriter);
+        ProtoWriter.WriteFieldHeader(76, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociaty_send_mail_gold, protoWriter);
+        if (obj.notifyuri != null) {
+            ProtoWriter.WriteFieldHeader(77, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.notifyuri, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(78, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.max_sociaty_construct_oneday, protoWriter);
+        ProtoWriter.WriteFieldHeader(79, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.enable_cdkey, protoWriter);
+        ProtoWriter.WriteFieldHeader(80, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp_life_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(81, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp3v3_life_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(82, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.challenge_life_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(83, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.act_draw_vip, protoWriter);
+        if (obj.first_gem_draw_text != null) {
+            ProtoWriter.WriteFieldHeader(84, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.first_gem_draw_text, protoWriter);
+        }
+        if (obj.first_gem_draw_10_text != null) {
+            ProtoWriter.WriteFieldHeader(85, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.first_gem_draw_10_text, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(86, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.enable_google, protoWriter);
+        ProtoWriter.WriteFieldHeader(87, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.open_first_pay_double, protoWriter);
+        if (obj.unlock_hero_level != null) {
+            foreach (int item in obj.unlock_hero_level) {
+                ProtoWriter.WriteFieldHeader(88, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(89, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp_hurt_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(90, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp3v3_hurt_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(91, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.challenge_hurt_double, protoWriter);
+        if (obj.vip_draw_title != null) {
+            ProtoWriter.WriteFieldHeader(92, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.vip_draw_title, protoWriter);
+        }
+        if (obj.customer_service_mail_url != null) {
+            ProtoWriter.WriteFieldHeader(95, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.customer_service_mail_url, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(96, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.enable_vip, protoWriter);
+        if (obj.multi_shop != null) {
+            foreach (int item in obj.multi_shop) {
+                ProtoWriter.WriteFieldHeader(97, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(98, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociatybattle_life_dobule, protoWriter);
+        ProtoWriter.WriteFieldHeader(100, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociatybattle_hurt_dobule, protoWriter);
+        ProtoWriter.WriteFieldHeader(102, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvponline_refresh_gem, protoWriter);
+        if (obj.drawRefresh != null) {
+            foreach (Card2pb.drawRefresh item in obj.drawRefresh) {
+                ProtoWriter.WriteFieldHeader(104, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                Write(item, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(105, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newSummonScrollNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(106, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newSummonScrollTenNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(107, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newDrawGemOne, protoWriter);
+        ProtoWriter.WriteFieldHeader(108, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newDrawGemTen, protoWriter);
+        if (obj.superDrawGem != null) {
+            foreach (int item in obj.superDrawGem) {
+                ProtoWriter.WriteFieldHeader(109, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        if (obj.drawPosType != null) {
+            foreach (Card2pb.drawPosType item in obj.drawPosType) {
+                ProtoWriter.WriteFieldHeader(110, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                Write(item, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
+            }
+        }
+        if (obj.drawMultiple != null) {
+            foreach (int item in obj.drawMultiple) {
+                ProtoWriter.WriteFieldHeader(111, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(112, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newSummonPrice, protoWriter);
+        ProtoWriter.WriteFieldHeader(113, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.biggest_card_star, protoWriter);
+        ProtoWriter.WriteFieldHeader(114, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.sociaty_battle_switch, protoWriter);
+        ProtoWriter.WriteFieldHeader(115, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.peak_arena_switch, protoWriter);
+        ProtoWriter.WriteFieldHeader(116, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.equip_washing_switch, protoWriter);
+        if (obj.multi_language_split != null) {
+            ProtoWriter.WriteFieldHeader(117, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.multi_language_split, protoWriter);
+        }
+        if (obj.gemDrawPosType != null) {
+            foreach (Card2pb.drawPosType item in obj.gemDrawPosType) {
+                ProtoWriter.WriteFieldHeader(118, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                Write(item, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
+            }
+        }
+        if (obj.multi_name_split != null) {
+            ProtoWriter.WriteFieldHeader(119, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.multi_name_split, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(120, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_enemy_level_denominator, protoWriter);
+        ProtoWriter.WriteFieldHeader(121, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.elite_vip, protoWriter);
+        ProtoWriter.WriteFieldHeader(122, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_enemy_max_level, protoWriter);
+        if (obj.gem_draw_title != null) {
+            ProtoWriter.WriteFieldHeader(123, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.gem_draw_title, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(124, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pvp_energy_double, protoWriter);
+        ProtoWriter.WriteFieldHeader(125, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.pve_energy_double, protoWriter);
+        if (obj.itemDrawPrice != null) {
+            foreach (int item in obj.itemDrawPrice) {
+                ProtoWriter.WriteFieldHeader(126, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        if (obj.unlock_support_skill_upgrade != null) {
+            foreach (int item in obj.unlock_support_skill_upgrade) {
+                ProtoWriter.WriteFieldHeader(127, WireType.Variant, protoWriter);
+                ProtoWriter.WriteInt32(item, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(128, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.equip_star_switch, protoWriter);
+        ProtoWriter.WriteFieldHeader(129, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.mine_switch, protoWriter);
+        ProtoWriter.WriteFieldHeader(130, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.realtime_pvp_switch, protoWriter);
+        if (obj.gold_rush != null) {
+            foreach (Card2pb.GoldRushConfig item in obj.gold_rush) {
+                ProtoWriter.WriteFieldHeader(131, WireType.String, protoWriter);
+                SubItemToken token = ProtoWriter.StartSubItem(item, protoWriter);
+                Write(item, protoWriter);
+                ProtoWriter.EndSubItem(token, protoWriter);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(132, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gold_rush_next_wave_level_add1, protoWriter);
+        if (obj.act_draw_text2 != null) {
+            ProtoWriter.WriteFieldHeader(133, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.act_draw_text2, protoWriter);
+        }
+        if (obj.gem_draw_text2 != null) {
+            ProtoWriter.WriteFieldHeader(134, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.gem_draw_text2, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(135, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.newSummonPriceTen, protoWriter);
+        if (obj.summon_scroll_text2 != null) {
+            ProtoWriter.WriteFieldHeader(136, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.summon_scroll_text2, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(137, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gemDrawID, protoWriter);
+        ProtoWriter.WriteFieldHeader(138, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gemDrawNum, protoWriter);
+        ProtoWriter.WriteFieldHeader(139, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.gemDrawTenNum, protoWriter);
+        if (obj.summon_scroll_title != null) {
+            ProtoWriter.WriteFieldHeader(140, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.summon_scroll_title, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(141, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.spirit_point_max, protoWriter);
+        if (obj.loginBonusRefreshTime != null) {
+            ProtoWriter.WriteFieldHeader(142, WireType.String, protoWriter);
+            ProtoWriter.WriteString(obj.loginBonusRefreshTime, protoWriter);
+        }
+        ProtoWriter.WriteFieldHeader(143, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.equip_chain_level, protoWriter);
+        ProtoWriter.WriteFieldHeader(144, WireType.Variant, protoWriter);
+        ProtoWriter.WriteInt32(obj.equip_goods_level, protoWriter);
+        ProtoWriter.AppendExtensionData(obj, protoWriter);
+    }
+
+    /// <summary>
     /// Fills a BaseConfig from the reader's current message and returns it. When obj is passed in,
     /// decoded values are merged into that instance. Scalars and strings are overwritten by
     /// whatever the input carries. Repeated fields are appended to any list already present. When

@@ -142,7 +142,7 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
             bool __loc_status = instance.status;
             // status is written even when false, costing two bytes (0x08 0x00).
             // RefreshShopBuyResponse, by contrast, omits a false status.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__loc_status, dest);
         }
         if (instance.reward != null)
@@ -243,13 +243,13 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
         {
             int __loc_refreshTime = instance.refreshTime;
             // refreshTime is written even when zero, so field 2 is always present.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_refreshTime, dest);
         }
         {
             bool __loc_status = instance.status;
             // status is always written, including false.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(__loc_status, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -322,7 +322,7 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
 
         {
             int __loc_id = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every RefreshShop field is written even when zero. A negative int32 is sign-extended
             // to 64 bits and takes ten bytes as a varint. For example, -1 costs 11 bytes with its
             // header, while 150 costs 3 (0x08 0x96 0x01).
@@ -330,22 +330,22 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
         }
         {
             int __loc_sell_price = instance.sell_price;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_sell_price, dest);
         }
         {
             int __loc_goodstype = instance.goodstype;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_goodstype, dest);
         }
         {
             int __loc_number = instance.number;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_number, dest);
         }
         {
             int __loc_isshop = instance.isshop;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_isshop, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -417,12 +417,12 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
         {
             int __loc_refreshTime = instance.refreshTime;
             // refreshTime and shopfreshtime are both written even when zero.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_refreshTime, dest);
         }
         {
             int __loc_shopfreshtime = instance.shopfreshtime;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_shopfreshtime, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -494,7 +494,7 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
             // instance it reads into already holds.
             if (__loc_status)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(__loc_status, dest);
             }
         }
@@ -536,7 +536,7 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
         {
             int __loc_id = instance.id;
             // id is always written, so 0 still costs two bytes (0x08 0x00).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_id, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -573,7 +573,7 @@ public sealed partial class Card2Serializer_2 : global::ProtoBuf.Meta.TypeModel
         {
             int __loc_type = instance.type;
             // type is always written, so 0 still costs two bytes (0x08 0x00).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__loc_type, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -12,10 +12,10 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     // than defaults. For example, type 1 and num 3 encode as the bytes 08 01 10 03, where 08 is
     // the header (1 << 3) | 0 for field 1 with wire type Varint.
     int tmp4 = obj.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp4, writer);
     int tmp6 = obj.num;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp6, writer);
     // Unknown fields captured by Read are appended after the known fields, so they survive a round
     // trip. Their position on the wire changes, but protobuf readers accept fields in any order.
@@ -61,7 +61,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     // it is non-null.
     if(obj.GetType() != typeof(Card2pb.SignInResponse)) ThrowUnexpectedSubtype(typeof(Card2pb.SignInResponse), obj.GetType());
     bool tmp3 = obj.status;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(tmp3, writer);
     var tmp5 = obj.reward;
     if(tmp5!=null)
@@ -107,7 +107,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
   private static void Write(Card2pb.SociatyInfo obj, ProtoWriter writer) {
     if(obj.GetType() != typeof(Card2pb.SociatyInfo)) ThrowUnexpectedSubtype(typeof(Card2pb.SociatyInfo), obj.GetType());
     int tmp3 = obj.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp3, writer);
     // Null strings are omitted. An empty string is still written, as the header followed by a zero
     // length.
@@ -122,11 +122,11 @@ public sealed partial class Card2Serializer_2 : TypeModel {
       ProtoWriter.WriteString(tmp7, writer);
     }
     int tmp9 = obj.level;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     // Values are written even when zero, so a zero on the wire means zero was sent.
     ProtoWriter.WriteInt32(tmp9, writer);
     long tmp11 = obj.chairman;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     // WriteInt64 uses plain varint encoding, not zigzag. A negative value therefore always takes
     // 10 bytes.
     ProtoWriter.WriteInt64(tmp11, writer);
@@ -141,19 +141,19 @@ public sealed partial class Card2Serializer_2 : TypeModel {
       ProtoWriter.WriteString(tmp15, writer);
     }
     int tmp17 = obj.depot;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp17, writer);
     int tmp19 = obj.current_count;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp19, writer);
     long tmp21 = obj.fight_point;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     ProtoWriter.WriteInt64(tmp21, writer);
     int tmp23 = obj.today_construct;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp23, writer);
     long tmp25 = obj.construct;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
     ProtoWriter.WriteInt64(tmp25, writer);
     ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
   }
@@ -239,7 +239,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     var tmp3 = obj.apply_sociaty_id;
     if(tmp3!=null) { var tmp4=tmp3;
     foreach(int tmp5 in tmp4)
-    { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(tmp5, writer);
     }}
     ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -267,7 +267,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
           do tmp8.Add(reader.ReadInt32());
           while(reader.TryReadFieldHeader(num9));
         } else { SubItemToken tmp12 = ProtoReader.StartSubItem(reader);
-          while(ProtoReader.HasSubValue(WireType.Varint, reader)) tmp8.Add(reader.ReadInt32());
+          while(ProtoReader.HasSubValue(WireType.Variant, reader)) tmp8.Add(reader.ReadInt32());
           ProtoReader.EndSubItem(tmp12, reader); }
         // The list is reassigned only if it was freshly created. A pre-existing list has already
         // received the values.
@@ -339,7 +339,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     var tmp3 = obj.sociaty_id;
     if(tmp3!=null) { var tmp4=tmp3;
     foreach(int tmp5 in tmp4)
-    { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(tmp5, writer);
     }}
     ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -359,7 +359,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
           do tmp8.Add(reader.ReadInt32());
           while(reader.TryReadFieldHeader(num9));
         } else { SubItemToken tmp12 = ProtoReader.StartSubItem(reader);
-          while(ProtoReader.HasSubValue(WireType.Varint, reader)) tmp8.Add(reader.ReadInt32());
+          while(ProtoReader.HasSubValue(WireType.Variant, reader)) tmp8.Add(reader.ReadInt32());
           ProtoReader.EndSubItem(tmp12, reader); }
         var tmp7 = tmp6 ? tmp8 : null;
         if(tmp7!=null) { obj.sociaty_id = tmp7; }
@@ -376,12 +376,12 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     if(obj.GetType() != typeof(Card2pb.AddApplyResponse)) ThrowUnexpectedSubtype(typeof(Card2pb.AddApplyResponse), obj.GetType());
     // The error field is always written, so an error of zero is sent explicitly.
     int tmp3 = obj.error;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp3, writer);
     var tmp5 = obj.apply_sociaty_id;
     if(tmp5!=null) { var tmp6=tmp5;
     foreach(int tmp7 in tmp6)
-    { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(tmp7, writer);
     }}
     ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -408,7 +408,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
           do tmp11.Add(reader.ReadInt32());
           while(reader.TryReadFieldHeader(num12));
         } else { SubItemToken tmp15 = ProtoReader.StartSubItem(reader);
-          while(ProtoReader.HasSubValue(WireType.Varint, reader)) tmp11.Add(reader.ReadInt32());
+          while(ProtoReader.HasSubValue(WireType.Variant, reader)) tmp11.Add(reader.ReadInt32());
           ProtoReader.EndSubItem(tmp15, reader); }
         var tmp10 = tmp9 ? tmp11 : null;
         if(tmp10!=null) { obj.apply_sociaty_id = tmp10; }
@@ -426,7 +426,7 @@ public sealed partial class Card2Serializer_2 : TypeModel {
     // user_id is 64-bit on the wire. fight_point here is only Int32, unlike SociatyInfo's Int64
     // fight_point, so the two cannot share one reader.
     long tmp3 = obj.user_id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(tmp3, writer);
     var tmp5 = obj.nickname;
     if(tmp5!=null)
@@ -439,17 +439,17 @@ public sealed partial class Card2Serializer_2 : TypeModel {
       ProtoWriter.WriteString(tmp7, writer);
     }
     int tmp9 = obj.level;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp9, writer);
     int tmp11 = obj.vip;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp11, writer);
     int tmp13 = obj.fight_point;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp13, writer);
     // time is sent as a plain Int32 varint. Its unit and origin are not defined here.
     int tmp15 = obj.time;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt32(tmp15, writer);
     ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
   }

@@ -30,12 +30,11 @@ namespace Card2pb
 			set { _skillPointCd = value; }
 		}
 		/// <summary>
-		/// Repeated fields have no setter. protobuf-net fills the list that already exists, so the
-		/// readonly initializer must stay; without it there would be nothing to add into. Merging a
-		/// second message into the same instance appends to the list instead of replacing it, so
-		/// call Clear first if a fresh set of values is wanted.
+		/// Repeated fields have a setter, because the reader assigns the list it made when the
+		/// property held none. Merging a second message into the same instance appends to the list
+		/// instead of replacing it, so call Clear first if a fresh set of values is wanted.
 		/// </summary>
-		private readonly List<int> _buyActionPrice = new List<int>();
+		private List<int> _buyActionPrice = new List<int>();
 		/// <summary>
 		/// Not packed, so each element carries its own tag. An empty list writes nothing, and on
 		/// reading an absent field leaves the list empty, never null.
@@ -44,6 +43,7 @@ namespace Card2pb
 		public List<int> buyActionPrice
 		{
 			get { return _buyActionPrice; }
+			set { _buyActionPrice = value; }
 		}
   
 		private int _buyActionValue;
@@ -281,11 +281,12 @@ namespace Card2pb
 		/// Each HeadConfig element is written as a nested length-delimited message under tag 37.
 		/// Rules for the element fields belong to HeadConfig itself.
 		/// </summary>
-		private readonly List<HeadConfig> _headConfig = new List<HeadConfig>();
+		private List<HeadConfig> _headConfig = new List<HeadConfig>();
 		[ProtoMember(37, Name=@"headConfig")]
 		public List<HeadConfig> headConfig
 		{
 			get { return _headConfig; }
+			set { _headConfig = value; }
 		}
   
 		private int _replace_name_gem;
@@ -652,11 +653,12 @@ namespace Card2pb
 		/// position rely on the sender's order and must check Count, since an omitted field yields
 		/// an empty list.
 		/// </summary>
-		private readonly List<int> _unlock_hero_level = new List<int>();
+		private List<int> _unlock_hero_level = new List<int>();
 		[ProtoMember(88, Name=@"unlock_hero_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> unlock_hero_level
 		{
 			get { return _unlock_hero_level; }
+			set { _unlock_hero_level = value; }
 		}
   
 		private int _pvp_hurt_double;
@@ -705,11 +707,12 @@ namespace Card2pb
 			get { return _enable_vip; }
 			set { _enable_vip = value; }
 		}
-		private readonly List<int> _multi_shop = new List<int>();
+		private List<int> _multi_shop = new List<int>();
 		[ProtoMember(97, Name=@"multi_shop", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> multi_shop
 		{
 			get { return _multi_shop; }
+			set { _multi_shop = value; }
 		}
   
 		private int _sociatybattle_life_dobule;
@@ -740,7 +743,7 @@ namespace Card2pb
 			get { return _pvponline_refresh_gem; }
 			set { _pvponline_refresh_gem = value; }
 		}
-		private readonly List<drawRefresh> _drawRefresh = new List<drawRefresh>();
+		private List<drawRefresh> _drawRefresh = new List<drawRefresh>();
 		/// <summary>
 		/// Each drawRefresh element is a nested message. Repeated merges append, as with the other
 		/// lists.
@@ -749,6 +752,7 @@ namespace Card2pb
 		public List<drawRefresh> drawRefresh
 		{
 			get { return _drawRefresh; }
+			set { _drawRefresh = value; }
 		}
   
 		private int _newSummonScrollNum;
@@ -779,14 +783,15 @@ namespace Card2pb
 			get { return _newDrawGemTen; }
 			set { _newDrawGemTen = value; }
 		}
-		private readonly List<int> _superDrawGem = new List<int>();
+		private List<int> _superDrawGem = new List<int>();
 		[ProtoMember(109, Name=@"superDrawGem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> superDrawGem
 		{
 			get { return _superDrawGem; }
+			set { _superDrawGem = value; }
 		}
   
-		private readonly List<drawPosType> _drawPosType = new List<drawPosType>();
+		private List<drawPosType> _drawPosType = new List<drawPosType>();
 		/// <summary>
 		/// drawPosType and gemDrawPosType (tag 118) share the element type but are separate fields.
 		/// Their elements never mix, because each is identified by its own tag.
@@ -795,13 +800,15 @@ namespace Card2pb
 		public List<drawPosType> drawPosType
 		{
 			get { return _drawPosType; }
+			set { _drawPosType = value; }
 		}
   
-		private readonly List<int> _drawMultiple = new List<int>();
+		private List<int> _drawMultiple = new List<int>();
 		[ProtoMember(111, Name=@"drawMultiple", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> drawMultiple
 		{
 			get { return _drawMultiple; }
+			set { _drawMultiple = value; }
 		}
   
 		private int _newSummonPrice;
@@ -850,11 +857,12 @@ namespace Card2pb
 			get { return _multi_language_split; }
 			set { _multi_language_split = value; }
 		}
-		private readonly List<drawPosType> _gemDrawPosType = new List<drawPosType>();
+		private List<drawPosType> _gemDrawPosType = new List<drawPosType>();
 		[ProtoMember(118, Name=@"gemDrawPosType")]
 		public List<drawPosType> gemDrawPosType
 		{
 			get { return _gemDrawPosType; }
+			set { _gemDrawPosType = value; }
 		}
   
 		private string _multi_name_split;
@@ -910,18 +918,20 @@ namespace Card2pb
 			get { return _pve_energy_double; }
 			set { _pve_energy_double = value; }
 		}
-		private readonly List<int> _itemDrawPrice = new List<int>();
+		private List<int> _itemDrawPrice = new List<int>();
 		[ProtoMember(126, Name=@"itemDrawPrice", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> itemDrawPrice
 		{
 			get { return _itemDrawPrice; }
+			set { _itemDrawPrice = value; }
 		}
   
-		private readonly List<int> _unlock_support_skill_upgrade = new List<int>();
+		private List<int> _unlock_support_skill_upgrade = new List<int>();
 		[ProtoMember(127, Name=@"unlock_support_skill_upgrade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> unlock_support_skill_upgrade
 		{
 			get { return _unlock_support_skill_upgrade; }
+			set { _unlock_support_skill_upgrade = value; }
 		}
   
 		private int _equip_star_switch;
@@ -948,11 +958,12 @@ namespace Card2pb
 		/// <summary>
 		/// Nested GoldRushConfig messages. An empty list means the sender wrote none.
 		/// </summary>
-		private readonly List<GoldRushConfig> _gold_rush = new List<GoldRushConfig>();
+		private List<GoldRushConfig> _gold_rush = new List<GoldRushConfig>();
 		[ProtoMember(131, Name=@"gold_rush")]
 		public List<GoldRushConfig> gold_rush
 		{
 			get { return _gold_rush; }
+			set { _gold_rush = value; }
 		}
   
 		private int _gold_rush_next_wave_level_add1;
