@@ -19,11 +19,7 @@ namespace Card2pb.Tests
 
         static string Hex(object value)
         {
-            using (var stream = new MemoryStream())
-            {
-                Model.Serialize(stream, value);
-                return BitConverter.ToString(stream.ToArray()).Replace("-", " ");
-            }
+            return BitConverter.ToString(RoundTripTests.Write(Model, value)).Replace("-", " ");
         }
 
         static object Read(Type type, string hex, object into = null)
@@ -100,7 +96,7 @@ namespace Card2pb.Tests
         [MemberData(nameof(RepeatedNumbers))]
         public void ARepeatedNumberIsReadPackedOrUnpacked(string type, string member)
         {
-            Type t = typeof(Card2Serializer_2).Assembly.GetType("Card2pb." + type);
+            Type t = RoundTripTests.Type(type);
             PropertyInfo p = t.GetProperty(member);
             int field = p.GetCustomAttribute<ProtoMemberAttribute>().Tag;
             var unpacked = (IList)p.GetValue(Read(t, Varint(field << 3) + " 05 " + Varint(field << 3) + " 07"));

@@ -49,12 +49,12 @@ namespace Card2pb.Tests
             Assert.Equal(BitConverter.ToString(fromAttributes), BitConverter.ToString(bytes));
         }
 
-        static Type Type(string name)
+        internal static Type Type(string name)
         {
             return typeof(Card2Serializer_2).Assembly.GetType("Card2pb." + name, true);
         }
 
-        static byte[] Write(TypeModel model, object value)
+        internal static byte[] Write(TypeModel model, object value)
         {
             using (var stream = new MemoryStream())
             {
