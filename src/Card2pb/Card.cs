@@ -388,7 +388,7 @@ namespace Card2pb {
       }
 
       [global::ProtoBuf.ProtoMember(43, IsRequired = false, Name=@"attacked_fx", DataFormat = global::ProtoBuf.DataFormat.Default)]
-      [global::System.ComponentModel.DefaultValue(default(string))]
+      [global::System.ComponentModel.DefaultValue("")]
       public string attacked_fx
       {
         get { return _attacked_fx; }

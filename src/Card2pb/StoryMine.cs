@@ -65,7 +65,7 @@ namespace Card2pb {
       }
 
       [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"reward_detail_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
-      [global::System.ComponentModel.DefaultValue(default(string))]
+      [global::System.ComponentModel.DefaultValue("")]
       public string reward_detail_id
       {
         get { return _reward_detail_id; }
@@ -80,7 +80,7 @@ namespace Card2pb {
       }
 
       [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"pro_value", DataFormat = global::ProtoBuf.DataFormat.Default)]
-      [global::System.ComponentModel.DefaultValue(default(string))]
+      [global::System.ComponentModel.DefaultValue("")]
       public string pro_value
       {
         get { return _pro_value; }

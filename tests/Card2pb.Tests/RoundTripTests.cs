@@ -49,6 +49,19 @@ namespace Card2pb.Tests
             Assert.Equal(BitConverter.ToString(fromAttributes), BitConverter.ToString(bytes));
         }
 
+        // The first commit's Card2.cs classes are kept as written: their DefaultValue("") skips a "" that the model writes.
+        static readonly string[] KeptAsWritten = { "SevenDayConfig", "Shop", "ShopRefresh", "Sign" };
+
+        [Theory]
+        [MemberData(nameof(ModelTypes))]
+        public void TheAttributesSkipAnEmptyStringWhereTheModelDoes(string name)
+        {
+            if (KeptAsWritten.Contains(name)) return;
+            object withEmptyStrings = Filled.Create(Type(name), 3, "");
+            Assert.Equal(BitConverter.ToString(Write(RuntimeTypeModel.Create(), withEmptyStrings)),
+                BitConverter.ToString(Write(Model, withEmptyStrings)));
+        }
+
         internal static Type Type(string name)
         {
             return typeof(Card2Serializer_2).Assembly.GetType("Card2pb." + name, true);
@@ -77,7 +90,7 @@ namespace Card2pb.Tests
             return type.GetProperties().Where(p => p.IsDefined(typeof(ProtoMemberAttribute)));
         }
 
-        public static object Create(Type type, int depth)
+        public static object Create(Type type, int depth, string text = null)
         {
             object obj = Activator.CreateInstance(type);
             foreach (PropertyInfo p in Members(type))
@@ -89,14 +102,14 @@ namespace Card2pb.Tests
                     Type element = t.GetGenericArguments()[0];
                     if (depth > 0 || !IsMessage(element))
                     {
-                        list.Add(Value(element, depth));
-                        list.Add(Value(element, depth));
+                        list.Add(Value(element, depth, text));
+                        list.Add(Value(element, depth, text));
                     }
                     p.SetValue(obj, list);
                 }
                 else if (depth > 0 || !IsMessage(t))
                 {
-                    p.SetValue(obj, Value(t, depth));
+                    p.SetValue(obj, Value(t, depth, text));
                 }
             }
             return obj;
@@ -107,7 +120,7 @@ namespace Card2pb.Tests
             return typeof(IExtensible).IsAssignableFrom(t);
         }
 
-        static object Value(Type t, int depth)
+        static object Value(Type t, int depth, string text)
         {
             int n = ++next;
             if (t == typeof(int)) return n;
@@ -115,8 +128,8 @@ namespace Card2pb.Tests
             if (t == typeof(bool)) return true;
             if (t == typeof(float)) return n + 0.5f;
             if (t == typeof(double)) return n + 0.25;
-            if (t == typeof(string)) return "v" + n;
-            return Create(t, depth - 1);
+            if (t == typeof(string)) return text ?? "v" + n;
+            return Create(t, depth - 1, text);
         }
 
         public static void AssertEqual(object expected, object actual, string path)
