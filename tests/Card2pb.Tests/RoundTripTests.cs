@@ -45,21 +45,17 @@ namespace Card2pb.Tests
             }
             Filled.AssertEqual(original, read, name);
 
-            byte[] fromAttributes = Write(RuntimeTypeModel.Create(), original);
-            Assert.Equal(BitConverter.ToString(fromAttributes), BitConverter.ToString(bytes));
+            AssertTheAttributesWriteTheSameBytes(original);
+            // The first commit's Card2.cs classes are kept as written: their DefaultValue("") skips a "" that the model writes.
+            if (!new[] { "SevenDayConfig", "Shop", "ShopRefresh", "Sign" }.Contains(name))
+            {
+                AssertTheAttributesWriteTheSameBytes(Filled.Create(type, 3, ""));
+            }
         }
 
-        // The first commit's Card2.cs classes are kept as written: their DefaultValue("") skips a "" that the model writes.
-        static readonly string[] KeptAsWritten = { "SevenDayConfig", "Shop", "ShopRefresh", "Sign" };
-
-        [Theory]
-        [MemberData(nameof(ModelTypes))]
-        public void TheAttributesSkipAnEmptyStringWhereTheModelDoes(string name)
+        static void AssertTheAttributesWriteTheSameBytes(object value)
         {
-            if (KeptAsWritten.Contains(name)) return;
-            object withEmptyStrings = Filled.Create(Type(name), 3, "");
-            Assert.Equal(BitConverter.ToString(Write(RuntimeTypeModel.Create(), withEmptyStrings)),
-                BitConverter.ToString(Write(Model, withEmptyStrings)));
+            Assert.Equal(BitConverter.ToString(Write(RuntimeTypeModel.Create(), value)), BitConverter.ToString(Write(Model, value)));
         }
 
         internal static Type Type(string name)
